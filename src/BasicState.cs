@@ -1,0 +1,16 @@
+public class BasicState
+{
+	protected Zombie target;
+	protected int id;
+
+	public BasicState(Zombie target, int id)
+	{
+		this.target = target;
+		this.id = id;
+	}
+
+	public virtual int Update()
+	{
+		return id;
+	}
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class MusicController : MonoBehaviour
+{
+	public static MusicController Instance;
+	public AudioSource Source;
+
+	public void Awake()
+	{
+		Instance = this;
+	}
+
+	public void StopPlaying()
+	{
+		Source.Stop();
+	}
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class Zombie : MonoBehaviour
+{
+	public GameObject model;
+	public Animator animator;
+}
