@@ -7,7 +7,7 @@ public class StateJoke : BasicState
 	{
 		target.animator.SetBool("talk", true);
 		// Range(0, 25) with ints excludes 25, picking clips 0 to 24.
-		MusicController.Instance.Source.clip = (Resources.Load("Jokes/" + UnityEngine.Random.Range(0, 25)) as AudioClip);
+		MusicController.Instance.Source.clip = Resources.Load("Jokes/" + UnityEngine.Random.Range(0, 25)) as AudioClip;
 		MusicController.Instance.Source.Play();
 		MusicController.Instance.Source.loop = false;
 		MusicController.Instance.Source.pitch = 1f;
@@ -25,7 +25,7 @@ public class StateJoke : BasicState
 		return id;
 	}
 
-	private StateJoke.EPhases Phase;
+	private EPhases Phase;
 
 	private enum EPhases
 	{
