@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 public class StateJoke : BasicState
@@ -7,7 +6,7 @@ public class StateJoke : BasicState
 	{
 		target.animator.SetBool("talk", true);
 		// Range(0, 25) with ints excludes 25, picking clips 0 to 24.
-		MusicController.Instance.Source.clip = Resources.Load("Jokes/" + UnityEngine.Random.Range(0, 25)) as AudioClip;
+		MusicController.Instance.Source.clip = Resources.Load("Jokes/" + Random.Range(0, 25)) as AudioClip;
 		MusicController.Instance.Source.Play();
 		MusicController.Instance.Source.loop = false;
 		MusicController.Instance.Source.pitch = 1f;
